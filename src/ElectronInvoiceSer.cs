@@ -38,7 +38,7 @@ namespace Mercury.LR.NETService {
                     "xml"};
             this.m_argValArray = new object[] {
                     xml};
-            this.m_paramsMetadata = ((System.Reflection.ParameterInfo[])(System.Reflection.MethodBase.GetCurrentMethod().GetParameters()));
+            this.m_paramsMetadata = System.Reflection.MethodBase.GetCurrentMethod().GetParameters();
             this.m_sMethodName = "electronInvoice";
             throw new System.Exception();
         }
